@@ -1,0 +1,30 @@
+using System;
+
+namespace FullGraph
+{
+    public class Functions
+    {
+        /// <summary>
+        /// Rewrites user notation into the parser's names. For example, arctan becomes atan, pi
+        /// becomes PI, and log becomes 10log.
+        /// </summary>
+        public static string fixEquation(string eq)
+        {
+            eq = eq.Replace("e", "Euler");
+            eq = eq.Replace("e^", "Euler^");
+            eq = eq.Replace("arcsin", "asin");
+            eq = eq.Replace("arccos", "acos");
+            eq = eq.Replace("arctan", "atan");
+            eq = eq.Replace("pi", "PI");
+            eq = eq.Replace("Pi", "PI");
+            eq = eq.Replace("arctan", "atan");
+            eq = eq.Replace("log", "10log");
+            // Variables are lowercased so they match the parser keys x and y.
+            eq = eq.Replace("X", "x");
+            eq = eq.Replace("Y", "y");
+            return eq;
+        }
+
+
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using info.lundin.Math;
+
+namespace FullGraph
+{
+    public partial class Integrate : UserControl
+    {
+        public Integrate()
+        {
+            InitializeComponent();
+        }
+        public Integrate(int _xpos, int _ypos)
+        {
+            InitializeComponent();
+            this.Location = new Point(_xpos, _ypos);
+            this.Visible = true;
+        }
+
+        /// <summary>
+        /// Trapezoid rule with step h = .001: f(a) + 2·(sum of interior points) + f(b), all times
+        /// h/2.
+        /// </summary>
+        private void calculate_Click(object sender, EventArgs e)
+        {
+            equation.Text = Functions.fixEquation(equation.Text);
+            System.Collections.Hashtable values = new System.Collections.Hashtable();
+            ExpressionParser parser = new ExpressionParser();
+            double solval = 0;
+            // Both bounds are parsed before any evaluation, so bad text only shows the message.
+            try
+            {
+                float l = float.Parse(lowerB.Text);
+                l = float.Parse(upperB.Text);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("A Value you entered is not valid, please double check them and try again", "Error");
+                return;
+            }
+            values.Add("x", lowerB.Text);
+            solval += parser.Parse(equation.Text, values);
+            // Interior points start one step above the lower bound and stop short of the upper
+            // one.
+            for (float i = (float)(float.Parse(lowerB.Text) + .001); i < float.Parse(upperB.Text); i += .001F)
+            {
+                // Hashtable.Add throws on a duplicate key, so the map is emptied before each
+                // point.
+                values.Clear();
+                values.Add("x", i.ToString());
+                solval += 2 * parser.Parse(equation.Text, values);
+            }
+            values.Clear();
+            values.Add("x", upperB.Text);
+            solval += parser.Parse(equation.Text, values);
+            // .0005 is half of the .001 step, which completes the trapezoid sum.
+            solval *= .0005;
+            solution.Text = solval.ToString();
+        }
+    }
+}

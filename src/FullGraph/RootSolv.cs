@@ -1,0 +1,108 @@
+using System;
+using System.Text;
+using System.Collections;
+using info.lundin.Math;
+using System.Windows.Forms;
+
+namespace FullGraph
+{
+    /// <summary>
+    /// Finds real roots by Newton's method, starting once from each integer from −100 to 100.
+    /// </summary>
+    public class RootSolv
+    {
+        private string eq;
+        private StringBuilder BuiltEquation = new StringBuilder();
+
+        public RootSolv(string equation)
+        {
+            eq = equation;
+        }
+
+        /// <summary>
+        /// The builder is emptied first so repeated calls do not pile up text.
+        /// </summary>
+        private void ParseEquation(string equation)
+        {
+            this.BuiltEquation.Remove(0, BuiltEquation.Length);
+            this.BuiltEquation.Append(equation);
+            this.BuiltEquation.Replace("X", "x");
+            this.BuiltEquation.Replace("Y", "y");
+            this.BuiltEquation.Replace("e", "Euler");
+            this.BuiltEquation.Replace("e^", "Euler^");
+            this.BuiltEquation.Replace("arcsin", "asin");
+            this.BuiltEquation.Replace("arcSin", "asin");
+            this.BuiltEquation.Replace("arccos", "acos");
+            this.BuiltEquation.Replace("arcCos", "acos");
+            this.BuiltEquation.Replace("arctan", "atan");
+            this.BuiltEquation.Replace("arcTan", "atan");
+            this.BuiltEquation.Replace("pi", "PI");
+        }
+
+        public void Solve(out double[] answers)
+        {
+            ParseEquation(eq);
+            eq = BuiltEquation.ToString();
+            ExpressionParser parser = new ExpressionParser();
+            Hashtable Values = new Hashtable();
+            answers = new double[15];
+            int counter;
+            double xval;
+            double xval1;
+            double offx;
+            double offx1;
+            double slope;
+            double xint;
+            double PET;
+            bool notSame = false;
+            int answerCount = 0;
+            try
+            {
+                // answerCount < 14 stops the search after 14 roots, although the array has 15
+                // slots.
+                for (counter = -100; counter <= 100 && answerCount < 14; counter++)
+                {
+                    if (!(counter != answers[0] && counter != answers[1] && counter != answers[2] && counter != answers[3] && counter != answers[4] && counter != answers[5] && counter != answers[6] && counter != answers[7] && counter != answers[8] && counter != answers[9])) counter++;
+                    PET = 0;
+                    xval = (double)counter;
+                    xval1 = (float)counter + .0000001F;
+                    for (int i = 0; i < 100; i++)
+                    {
+                        // Hashtable.Add throws on a duplicate key, so the map is cleared after
+                        // every Parse.
+                        Values.Add("x", xval.ToString());
+                        offx = parser.Parse(eq, Values);
+                        Values.Clear();
+                        Values.Add("x", xval1.ToString());
+                        offx1 = parser.Parse(eq, Values);
+                        Values.Clear();
+                        // Forward-difference slope: (f(x + h) − f(x)) / h with h = 1e-7.
+                        slope = -(offx - offx1) / .0000001F;
+                        if (slope < 1 && slope > -1 && counter == 0) notSame = true;
+                        // Newton step: x ← x − f(x) / f'(x), repeated 100 times per start.
+                        xint = (double)(offx / slope);
+                        xval = (double)(xval - xint);
+                        xval1 = (xval + .0000001F);
+                    }
+                    // Rounding to 9 decimals makes starts that converge to the same root compare
+                    // equal; for example, 1.9999999999 and 2.0000000001 both become 2.
+                    PET = System.Math.Round(xval, 9);
+                    if (notSame) PET = answers[0];
+                    // A result is stored only if it matches no value already in the array.
+                    if (PET != answers[0] && PET != answers[1] && PET != answers[2] && PET != answers[3] && PET != answers[4] && PET != answers[5] && PET != answers[6] && PET != answers[7] && PET != answers[8] && PET != answers[9] && PET != answers[10] && PET != answers[11] && PET != answers[12] && PET != answers[13] && PET != answers[14])
+                    {
+                        answers[answerCount] = PET;
+                        answerCount++;
+                        notSame = false;
+                    }
+                }
+
+            }
+            catch (Exception)
+            {
+                // Any exception ends the whole search; roots stored before it stay in answers.
+                MessageBox.Show("An Error Occured While Processing Your Request", "Error");
+            }
+        }
+    }
+}
