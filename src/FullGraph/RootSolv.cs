@@ -65,7 +65,7 @@ namespace FullGraph
                     if (!(counter != answers[0] && counter != answers[1] && counter != answers[2] && counter != answers[3] && counter != answers[4] && counter != answers[5] && counter != answers[6] && counter != answers[7] && counter != answers[8] && counter != answers[9])) counter++;
                     PET = 0;
                     xval = (double)counter;
-                    xval1 = (float)counter + .0000001F;
+                    xval1 = (xval + .0000001F);
                     for (int i = 0; i < 100; i++)
                     {
                         // Hashtable.Add throws on a duplicate key, so the map is cleared after
@@ -93,8 +93,8 @@ namespace FullGraph
                     {
                         answers[answerCount] = PET;
                         answerCount++;
-                        notSame = false;
                     }
+                    notSame = false;
                 }
 
             }
