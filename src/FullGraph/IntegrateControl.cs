@@ -24,7 +24,7 @@ namespace FullGraph
         /// </summary>
         private void calculate_Click(object sender, EventArgs e)
         {
-            equation.Text = Functions.fixEquation(equation.Text);
+            string eq = Functions.fixEquation(equation.Text);
             System.Collections.Hashtable values = new System.Collections.Hashtable();
             ExpressionParser parser = new ExpressionParser();
             double solval = 0;
@@ -40,7 +40,7 @@ namespace FullGraph
                 return;
             }
             values.Add("x", lowerB.Text);
-            solval += parser.Parse(equation.Text, values);
+            solval += parser.Parse(eq, values);
             // Interior points start one step above the lower bound and stop short of the upper
             // one.
             for (float i = (float)(float.Parse(lowerB.Text) + .001); i < float.Parse(upperB.Text); i += .001F)
@@ -49,11 +49,11 @@ namespace FullGraph
                 // point.
                 values.Clear();
                 values.Add("x", i.ToString());
-                solval += 2 * parser.Parse(equation.Text, values);
+                solval += 2 * parser.Parse(eq, values);
             }
             values.Clear();
             values.Add("x", upperB.Text);
-            solval += parser.Parse(equation.Text, values);
+            solval += parser.Parse(eq, values);
             // .0005 is half of the .001 step, which completes the trapezoid sum.
             solval *= .0005;
             solution.Text = solval.ToString();
