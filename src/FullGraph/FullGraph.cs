@@ -124,5 +124,9 @@ namespace FullGraph
             functionGroup.Controls.Clear();
             functionGroup.Controls.Add(new Integrate(30, 60));
         }
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }
