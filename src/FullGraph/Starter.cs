@@ -104,7 +104,7 @@ namespace FullGraph
         /// </summary>
         public void Starter()
         {
-            DXFORM test = new DXFORM(maxX_val, minX_val, deltaX_val, minY_val, maxY_val, deltaY_val, maxZ_val, minZ_val, deltaZ_val, reso, equa);
+            DXFORM test = new DXFORM(maxX_val, minX_val, deltaX_val, maxY_val, minY_val, deltaY_val, maxZ_val, minZ_val, deltaZ_val, reso, equa);
             Application.Run(test);
         }
     }
