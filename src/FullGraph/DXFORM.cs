@@ -133,7 +133,7 @@ namespace FullGraph
 						Prog.SteppingUP();
 						y = y + deltaY;
 					}
-					j = 0;
+					j = 1;
 					x = x + deltaX;
 				}
 			}			
@@ -161,7 +161,7 @@ namespace FullGraph
 						Prog.SteppingUP();
 						y = y + deltaY;
 					}
-					j = 0;
+					j = 1;
 					x = x + deltaX;
 				}
 			}
