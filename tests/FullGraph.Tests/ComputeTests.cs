@@ -1,0 +1,97 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using info.lundin.Math;
+using Xunit;
+
+namespace FullGraph.Tests
+{
+    public class ComputeTests : IDisposable
+    {
+        readonly FullGraph window = new FullGraph();
+
+        public ComputeTests()
+        {
+            window.Show();
+        }
+
+        public void Dispose()
+        {
+            window.Dispose();
+        }
+
+        Control Open(string menuItem)
+        {
+            Ui.Field<ToolStripMenuItem>(window, menuItem).PerformClick();
+            return Ui.Field<GroupBox>(window, "functionGroup").Controls[0];
+        }
+
+        double[] Roots(string equation)
+        {
+            Control panel = Open("rootsToolStripMenuItem");
+            panel.Controls["RootEquation"].Text = equation;
+            ((Button)panel.Controls["button1"]).PerformClick();
+            ArrayList rows = (ArrayList)((DataGrid)panel.Controls["RootDataGrid"]).DataSource;
+            return rows.Cast<Binder>().Select(row => (double)row.Root).Where(root => root != 0).ToArray();
+        }
+
+        string Integrate(Control panel, string equation, string lower, string upper)
+        {
+            panel.Controls["equation"].Text = equation;
+            panel.Controls["lowerB"].Text = lower;
+            panel.Controls["upperB"].Text = upper;
+            ((Button)panel.Controls["calculate"]).PerformClick();
+            return panel.Controls["solution"].Text;
+        }
+
+        [Fact]
+        public void RootsByNewtonsMethod()
+        {
+            Assert.Equal(new[] { -2.0, 2.0 }, Roots("x^2-4"));
+        }
+
+        [Fact]
+        public void RootsAfterAFlatStartAreKept()
+        {
+            Assert.Equal(new[] { -1.0, 1.0 }, Roots("x^2-1"));
+        }
+
+        [Fact]
+        public void IntegrateByTrapezoids()
+        {
+            Assert.Equal(9, double.Parse(Integrate(Open("integrateToolStripMenuItem"), "x^2", "0", "3")), 1);
+        }
+
+        [Fact]
+        public void IntegrateTwiceGivesTheSameAnswer()
+        {
+            Control panel = Open("integrateToolStripMenuItem");
+            string first = Integrate(panel, "log(x)", "1", "2");
+
+            Assert.Equal(first, Integrate(panel, "log(x)", "1", "2"));
+            Assert.Equal("log(x)", panel.Controls["equation"].Text);
+            Assert.Equal(0.1678, double.Parse(first), 4);
+        }
+
+        [Fact]
+        public void IntegrateRefusesBoundsThatAreNotNumbers()
+        {
+            Control panel = Open("integrateToolStripMenuItem");
+
+            Assert.Equal("Error", Ui.MessageCaption(() => Integrate(panel, "x^2", "0", "three")));
+            Assert.Equal("", panel.Controls["solution"].Text);
+        }
+
+        [Fact]
+        public void EquationsAreRewrittenIntoTheParsersNames()
+        {
+            Hashtable values = new Hashtable();
+            values.Add("x", "0");
+
+            double answer = new ExpressionParser().Parse(Functions.fixEquation("e^X+log(100)+arctan(1)*4-pi"), values);
+
+            Assert.Equal(3, answer, 9);
+        }
+    }
+}
