@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 
 namespace FullGraph
 {
@@ -10,7 +11,8 @@ namespace FullGraph
         /// </summary>
         public static string fixEquation(string eq)
         {
-            eq = eq.Replace("e", "Euler");
+            // Only a lone e is Euler's number; the e in names such as exp and ceil stays.
+            eq = Regex.Replace(eq, @"\be\b", "Euler");
             eq = eq.Replace("e^", "Euler^");
             eq = eq.Replace("arcsin", "asin");
             eq = eq.Replace("arccos", "acos");

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Collections;
 using info.lundin.Math;
 using System.Windows.Forms;
@@ -25,10 +26,10 @@ namespace FullGraph
         private void ParseEquation(string equation)
         {
             this.BuiltEquation.Remove(0, BuiltEquation.Length);
-            this.BuiltEquation.Append(equation);
+            // Only a lone e is Euler's number; the e in names such as exp and ceil stays.
+            this.BuiltEquation.Append(Regex.Replace(equation, @"\be\b", "Euler"));
             this.BuiltEquation.Replace("X", "x");
             this.BuiltEquation.Replace("Y", "y");
-            this.BuiltEquation.Replace("e", "Euler");
             this.BuiltEquation.Replace("e^", "Euler^");
             this.BuiltEquation.Replace("arcsin", "asin");
             this.BuiltEquation.Replace("arcSin", "asin");

@@ -27,13 +27,16 @@ namespace FullGraph.Tests
             return Ui.Field<GroupBox>(window, "functionGroup").Controls[0];
         }
 
+        /// <summary>
+        /// The grid's rows in order; the slots after the last root read 0.
+        /// </summary>
         double[] Roots(string equation)
         {
             Control panel = Open("rootsToolStripMenuItem");
             panel.Controls["RootEquation"].Text = equation;
-            ((Button)panel.Controls["button1"]).PerformClick();
+            Ui.NoMessage(((Button)panel.Controls["button1"]).PerformClick);
             ArrayList rows = (ArrayList)((DataGrid)panel.Controls["RootDataGrid"]).DataSource;
-            return rows.Cast<Binder>().Select(row => (double)row.Root).Where(root => root != 0).ToArray();
+            return rows.Cast<Binder>().Select(row => (double)row.Root).ToArray();
         }
 
         string Integrate(Control panel, string equation, string lower, string upper)
@@ -48,13 +51,19 @@ namespace FullGraph.Tests
         [Fact]
         public void RootsByNewtonsMethod()
         {
-            Assert.Equal(new[] { -2.0, 2.0 }, Roots("x^2-4"));
+            Assert.Equal(new[] { -2.0, 2.0, 0 }, Roots("x^2-4").Take(3));
         }
 
         [Fact]
         public void RootsAfterAFlatStartAreKept()
         {
-            Assert.Equal(new[] { -1.0, 1.0 }, Roots("x^2-1"));
+            Assert.Equal(new[] { -1.0, 1.0, 0 }, Roots("x^2-1").Take(3));
+        }
+
+        [Fact]
+        public void RootsOfFunctionsWhoseNamesHoldAnE()
+        {
+            Assert.Equal(new[] { -2.718281828, 2.718281828, 0 }, Roots("x^2-exp(2)").Take(3));
         }
 
         [Fact]
@@ -89,7 +98,7 @@ namespace FullGraph.Tests
             Hashtable values = new Hashtable();
             values.Add("x", "0");
 
-            double answer = new ExpressionParser().Parse(Functions.fixEquation("e^X+log(100)+arctan(1)*4-pi"), values);
+            double answer = new ExpressionParser().Parse(Functions.fixEquation("e^X+log(100)+arctan(1)*4-pi+exp(0)-ceil(0.5)"), values);
 
             Assert.Equal(3, answer, 9);
         }

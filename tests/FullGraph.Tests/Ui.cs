@@ -31,7 +31,7 @@ namespace FullGraph.Tests
         /// Runs start, which blocks in a modal window or a message loop. Once a window that
         /// matches is open, inspect is given it, and then it is closed so that start returns.
         /// </summary>
-        public static void WhileOpen(Action start, Func<Form, bool> match, Action<Form> inspect)
+        public static void WhileOpen(Action start, Func<Form, bool> match, Action<Form> inspect, bool expected = true)
         {
             ExceptionDispatchInfo failure = null;
             bool seen = false;
@@ -50,7 +50,12 @@ namespace FullGraph.Tests
             start();
             timer.Dispose();
             if (failure != null) failure.Throw();
-            Assert.True(seen, "no matching window opened");
+            Assert.True(seen == expected, expected ? "no matching window opened" : "a matching window opened");
+        }
+
+        static bool IsMessage(Form form)
+        {
+            return form.Modal && form.GetType().Assembly == typeof(Form).Assembly;
         }
 
         /// <summary>
@@ -59,8 +64,16 @@ namespace FullGraph.Tests
         public static string MessageCaption(Action start)
         {
             string caption = null;
-            WhileOpen(start, form => form.Modal && form.GetType().Assembly == typeof(Form).Assembly, form => caption = form.Text);
+            WhileOpen(start, IsMessage, form => caption = form.Text);
             return caption;
+        }
+
+        /// <summary>
+        /// Runs start and fails if it shows a message box, which is closed so that start returns.
+        /// </summary>
+        public static void NoMessage(Action start)
+        {
+            WhileOpen(start, IsMessage, form => { }, false);
         }
     }
 }
