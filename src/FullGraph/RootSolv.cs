@@ -63,7 +63,9 @@ namespace FullGraph
                 // slots.
                 for (counter = -100; counter <= 100 && answerCount < 14; counter++)
                 {
-                    if (!(counter != answers[0] && counter != answers[1] && counter != answers[2] && counter != answers[3] && counter != answers[4] && counter != answers[5] && counter != answers[6] && counter != answers[7] && counter != answers[8] && counter != answers[9])) counter++;
+                    // A start that is already a stored root is skipped; the empty slots, which hold
+                    // 0, are not compared.
+                    if (Array.FindIndex(answers, 0, answerCount, root => root == counter) >= 0) counter++;
                     PET = 0;
                     xval = (double)counter;
                     xval1 = (xval + .0000001F);
@@ -89,8 +91,9 @@ namespace FullGraph
                     // equal; for example, 1.9999999999 and 2.0000000001 both become 2.
                     PET = System.Math.Round(xval, 9);
                     if (notSame) PET = answers[0];
-                    // A result is stored only if it matches no value already in the array.
-                    if (PET != answers[0] && PET != answers[1] && PET != answers[2] && PET != answers[3] && PET != answers[4] && PET != answers[5] && PET != answers[6] && PET != answers[7] && PET != answers[8] && PET != answers[9] && PET != answers[10] && PET != answers[11] && PET != answers[12] && PET != answers[13] && PET != answers[14])
+                    // A result is stored only if it matches no root stored so far, so a root at 0 is
+                    // kept too.
+                    if (Array.FindIndex(answers, 0, answerCount, root => root == PET) < 0)
                     {
                         answers[answerCount] = PET;
                         answerCount++;

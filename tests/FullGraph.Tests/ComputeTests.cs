@@ -61,6 +61,13 @@ namespace FullGraph.Tests
         }
 
         [Fact]
+        public void RootAtZeroIsKeptInItsOrder()
+        {
+            // Only the start at 0 reaches the root 0; the start at 3 then finds 3.
+            Assert.Equal(new[] { -2.0, 2.0, 0, 3.0, 0 }, Roots("x*(x+2)*(x-2)*(x-3)").Take(5));
+        }
+
+        [Fact]
         public void RootsOfFunctionsWhoseNamesHoldAnE()
         {
             Assert.Equal(new[] { -2.718281828, 2.718281828, 0 }, Roots("x^2-exp(2)").Take(3));
