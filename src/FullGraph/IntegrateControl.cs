@@ -28,32 +28,34 @@ namespace FullGraph
             System.Collections.Hashtable values = new System.Collections.Hashtable();
             ExpressionParser parser = new ExpressionParser();
             double solval = 0;
-            // Both bounds are parsed before any evaluation, so bad text only shows the message.
+            // Both bounds are parsed before any evaluation, so bad text, in the bounds or in the
+            // equation, only shows the message.
             try
             {
                 float l = float.Parse(lowerB.Text);
                 l = float.Parse(upperB.Text);
+                values.Add("x", lowerB.Text);
+                solval += parser.Parse(eq, values);
+                // Interior points start one step above the lower bound and stop short of the upper
+                // one. They are summed in double, and the half step of slack keeps rounding from
+                // adding a point at the upper bound.
+                for (double i = double.Parse(lowerB.Text) + .001; i < double.Parse(upperB.Text) - .0005; i += .001)
+                {
+                    // Hashtable.Add throws on a duplicate key, so the map is emptied before each
+                    // point.
+                    values.Clear();
+                    values.Add("x", i.ToString());
+                    solval += 2 * parser.Parse(eq, values);
+                }
+                values.Clear();
+                values.Add("x", upperB.Text);
+                solval += parser.Parse(eq, values);
             }
             catch (Exception)
             {
                 MessageBox.Show("A Value you entered is not valid, please double check them and try again", "Error");
                 return;
             }
-            values.Add("x", lowerB.Text);
-            solval += parser.Parse(eq, values);
-            // Interior points start one step above the lower bound and stop short of the upper
-            // one.
-            for (float i = (float)(float.Parse(lowerB.Text) + .001); i < float.Parse(upperB.Text); i += .001F)
-            {
-                // Hashtable.Add throws on a duplicate key, so the map is emptied before each
-                // point.
-                values.Clear();
-                values.Add("x", i.ToString());
-                solval += 2 * parser.Parse(eq, values);
-            }
-            values.Clear();
-            values.Add("x", upperB.Text);
-            solval += parser.Parse(eq, values);
             // .0005 is half of the .001 step, which completes the trapezoid sum.
             solval *= .0005;
             solution.Text = solval.ToString();

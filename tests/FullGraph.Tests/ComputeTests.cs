@@ -76,7 +76,8 @@ namespace FullGraph.Tests
         [Fact]
         public void IntegrateByTrapezoids()
         {
-            Assert.Equal(9, double.Parse(Integrate(Open("integrateToolStripMenuItem"), "x^2", "0", "3")), 1);
+            // The trapezoid rule's own error here is 3 * .001^2 * 2 / 12 = .0000005.
+            Assert.Equal(9, double.Parse(Integrate(Open("integrateToolStripMenuItem"), "x^2", "0", "3")), 5);
         }
 
         [Fact]
@@ -91,11 +92,12 @@ namespace FullGraph.Tests
         }
 
         [Fact]
-        public void IntegrateRefusesBoundsThatAreNotNumbers()
+        public void IntegrateRefusesTextItCannotRead()
         {
             Control panel = Open("integrateToolStripMenuItem");
 
             Assert.Equal("Error", Ui.MessageCaption(() => Integrate(panel, "x^2", "0", "three")));
+            Assert.Equal("Error", Ui.MessageCaption(() => Integrate(panel, "(x", "0", "1")));
             Assert.Equal("", panel.Controls["solution"].Text);
         }
 
