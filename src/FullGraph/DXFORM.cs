@@ -37,6 +37,9 @@ namespace FullGraph
 				deltaZ_val = deltaZ;
 				reso = resolution;
 				eq = equation;
+				// Order matters here. VertDec reads Position, which CalculatePoints fills. Both
+				// step the progress window, so they run before Prog.Close.
+				CalculatePoints();
 			}
 			catch(Exception)
 			{
@@ -46,9 +49,6 @@ namespace FullGraph
 			// does not paint over the Direct3D frame.
 			SetStyle(ControlStyles.Opaque|ControlStyles.AllPaintingInWmPaint, true);
 			Prog.Show();
-			// Order matters here. VertDec reads Position, which CalculatePoints fills. Both step
-			// the progress window, so they run before Prog.Close.
-			CalculatePoints();
 			InitializeKeyboard();
 			VertDec();
 			Prog.Close();

@@ -67,53 +67,61 @@ namespace FullGraph
         private void tableFunction_Click(object sender, EventArgs e)
         {
             float[] Ranges = range.getValues();
+            // An equation the parser cannot read only shows the message.
+            try
+            {
                 if (twoVarCheckBox.Checked)
-            {
-                computeProgress.Value = 0;
-                // Step count = (max − min) / step, so 0 to 10 with step 0.5 gives 20.
-                computeProgress.Maximum = (int)((Ranges[0] - Ranges[1]) / Ranges[2]);
-                tableView.Rows.Clear();
-                Hashtable values = new Hashtable();
-                ExpressionParser parser = new ExpressionParser();
-                // x grows by repeated float addition, so rounding decides whether the point
-                // exactly at max is included.
-                for (float x = Ranges[1]; x <= Ranges[0]; x += Ranges[2])
                 {
-                    // Hashtable.Add throws on a duplicate key, so the map is emptied before each
-                    // point.
-                    values.Clear();
-                    values.Add("x", x.ToString());
-                    double answer = parser.Parse(calcButtons.FormulaBox.Text, values);
-                    // Two-variable rows have no z, so the third column holds the text n/a.
-                    Object[] rowContent = { x, answer, "n/a" };
-                    tableView.Rows.Add(rowContent);
-                    computeProgress.PerformStep();
-                }
-            }
-            else
-            {
-                computeProgress.Value = 0;
-                // Product of the x and y step counts; 10 x-steps by 20 y-steps gives 200.
-                computeProgress.Maximum = (int)((((Ranges[0] - Ranges[1]) / Ranges[2]) * ((Ranges[3] - Ranges[4]) / Ranges[5])));
-                tableView.Rows.Clear();
-                Hashtable values = new Hashtable();
-                ExpressionParser parser = new ExpressionParser();
-                for (float x = Ranges[1]; x <= Ranges[0]; x += Ranges[2])
-                {
-
-                    // y is the inner loop, so rows come out grouped by x.
-                    for (float y = Ranges[4]; y <= Ranges[3]; y += Ranges[5])
+                    computeProgress.Value = 0;
+                    // Step count = (max − min) / step, so 0 to 10 with step 0.5 gives 20.
+                    computeProgress.Maximum = (int)((Ranges[0] - Ranges[1]) / Ranges[2]);
+                    tableView.Rows.Clear();
+                    Hashtable values = new Hashtable();
+                    ExpressionParser parser = new ExpressionParser();
+                    // x grows by repeated float addition, so rounding decides whether the point
+                    // exactly at max is included.
+                    for (float x = Ranges[1]; x <= Ranges[0]; x += Ranges[2])
                     {
-
+                        // Hashtable.Add throws on a duplicate key, so the map is emptied before
+                        // each point.
                         values.Clear();
                         values.Add("x", x.ToString());
-                        values.Add("y", y.ToString());
                         double answer = parser.Parse(calcButtons.FormulaBox.Text, values);
-                        Object[] rowContent = { x, y, answer };
+                        // Two-variable rows have no z, so the third column holds the text n/a.
+                        Object[] rowContent = { x, answer, "n/a" };
                         tableView.Rows.Add(rowContent);
                         computeProgress.PerformStep();
                     }
                 }
+                else
+                {
+                    computeProgress.Value = 0;
+                    // Product of the x and y step counts; 10 x-steps by 20 y-steps gives 200.
+                    computeProgress.Maximum = (int)((((Ranges[0] - Ranges[1]) / Ranges[2]) * ((Ranges[3] - Ranges[4]) / Ranges[5])));
+                    tableView.Rows.Clear();
+                    Hashtable values = new Hashtable();
+                    ExpressionParser parser = new ExpressionParser();
+                    for (float x = Ranges[1]; x <= Ranges[0]; x += Ranges[2])
+                    {
+
+                        // y is the inner loop, so rows come out grouped by x.
+                        for (float y = Ranges[4]; y <= Ranges[3]; y += Ranges[5])
+                        {
+
+                            values.Clear();
+                            values.Add("x", x.ToString());
+                            values.Add("y", y.ToString());
+                            double answer = parser.Parse(calcButtons.FormulaBox.Text, values);
+                            Object[] rowContent = { x, y, answer };
+                            tableView.Rows.Add(rowContent);
+                            computeProgress.PerformStep();
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("A value you entered is not correct, please double-check and try again", "Error");
             }
         }
         /// <summary>

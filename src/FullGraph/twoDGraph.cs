@@ -40,6 +40,8 @@ namespace FullGraph
                 MinY_val = miny;
                 deltaY_val = deltay;
                 equation = eq;
+                //Calculate the points, then create the bmp used to save the graph
+                CalculatePoints();
             }
             catch (Exception) //Display an error message when parse might be incorrect
             {
@@ -49,8 +51,6 @@ namespace FullGraph
             // This runs even after the catch above, so the form is still built and shown.
             InitializeComponent();
 
-            //Calculate the points, then create the bmp used to save the graph
-            CalculatePoints();
             // bmp is created after CalculatePoints and has the same 500x500 size as the client
             // area. It only holds content after the first paint.
             bmp = new Bitmap(500, 500, PixelFormat.Format24bppRgb);

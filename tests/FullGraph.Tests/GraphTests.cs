@@ -51,12 +51,15 @@ namespace FullGraph.Tests
         }
 
         [Fact]
-        public void OnlyOneVariableInTwoDimensions()
+        public void GraphsShowWhyTheyCannotDraw()
         {
             twoDGraph graph = null;
 
             Assert.Equal("", Ui.MessageCaption(() => graph = new twoDGraph(10, -10, 1, 10, -10, 1, "x*y")));
             Assert.All(Ui.Field<float[]>(graph, "points"), point => Assert.Equal(0, point));
+
+            Assert.Equal("Error", Ui.MessageCaption(() => new twoDGraph(10, -10, 1, 10, -10, 1, "(x")));
+            Assert.Equal("Error", Ui.MessageCaption(() => new DXFORM(10, -10, 1, 10, -10, 1, 10, -10, 1, true, "(x")));
         }
 
         [Fact]

@@ -95,6 +95,14 @@ namespace FullGraph.Tests
         }
 
         [Fact]
+        public void TableRefusesTextItCannotRead()
+        {
+            keypad.FormulaBox.Text = "(x";
+
+            Assert.Equal("Error", Ui.MessageCaption(Ui.Field<Button>(window, "tableFunction").PerformClick));
+        }
+
+        [Fact]
         public void BadRangeTextShowsTheMessage()
         {
             SetRange("maxXBox", "ten");
