@@ -109,9 +109,9 @@ namespace FullGraph
 				Position = new float[100,101,2];
 
 				// The step comes from the range, not from deltaX_val: max 10 and min -10 give (10
-				// + 10) / 100 = 0.2.
-				deltaX = (Math.Abs(maxX_val) + Math.Abs(minX_val))/100;
-				deltaY = (Math.Abs(maxY_val) + Math.Abs(minY_val))/100;
+				// - -10) / 100 = 0.2.
+				deltaX = (maxX_val - minX_val)/100;
+				deltaY = (maxY_val - minY_val)/100;
 
 				float x = minX_val;
 				for(int i = 0, j = 1; i <= 99; ++i)
@@ -141,8 +141,8 @@ namespace FullGraph
 			{
 				Position = new float[500,501,2];
 
-				deltaX = (Math.Abs(maxX_val) + Math.Abs(minX_val))/100;
-				deltaY = (Math.Abs(maxY_val) + Math.Abs(minY_val))/100;
+				deltaX = (maxX_val - minX_val)/500;
+				deltaY = (maxY_val - minY_val)/500;
 
 				float x = minX_val;
 				for(int i = 0, j = 1; i <= 499; ++i)

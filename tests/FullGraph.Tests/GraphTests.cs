@@ -98,15 +98,15 @@ namespace FullGraph.Tests
         }
 
         [Fact]
-        public void WindowValuesStartsOverItsYRange()
+        public void WindowValuesStartsOverItsRanges()
         {
-            WindowValues values = new WindowValues(10, -10, 1, 5, -5, 1, 10, -10, 1, true, "x*y", true);
+            WindowValues values = new WindowValues(10, -10, 1, 7, 2, 1, 10, -10, 1, true, "x*y", true);
 
             Ui.WhileOpen(values.Starter, form => form is DXFORM, form =>
             {
                 CustomVertex.PositionColored[] mesh = Ui.Field<CustomVertex.PositionColored[]>(form, "mesh");
-                Assert.Equal(-5, mesh.Min(v => v.Y), 3);
-                Assert.True(mesh.Max(v => v.Y) <= 5);
+                Assert.Equal(2, mesh.Min(v => v.Y), 3);
+                Assert.InRange(mesh.Max(v => v.Y), 6.8, 7);
             });
         }
     }
