@@ -113,6 +113,10 @@ namespace FullGraph
         //Draw the graph
         protected override void OnPaint(PaintEventArgs pe)
         {
+            // A range whose Max equals Min has no width to map onto the window, so nothing is
+            // drawn.
+            if (MaxX_val == MinX_val || MaxY_val == MinY_val) return;
+
             //Draw background of bmp
             System.Drawing.Pen p = new System.Drawing.Pen(System.Drawing.Color.White, 500);
             // Every shape is drawn twice, once on screen and once on bmp, so the saved image
@@ -128,8 +132,7 @@ namespace FullGraph
             System.Drawing.Pen axesColor = new System.Drawing.Pen(System.Drawing.Color.Black, 2);
             System.Drawing.Point xAxis1, xAxis2, yAxis1, yAxis2;
 
-            // Each range is mapped onto 500 pixels. If Max equals Min the division gives infinity,
-            // and originX or originY then comes from casting that to int.
+            // Each range is mapped onto 500 pixels.
             float scaleFactorX = 500 / (System.Math.Abs(MaxX_val - MinX_val));      //Find scale factors used
             float scaleFactorY = 500 / (System.Math.Abs(MaxY_val - MinY_val)); ;
 
@@ -154,8 +157,8 @@ namespace FullGraph
                 yAxis1 = new System.Drawing.Point(0, originY);
                 yAxis2 = new System.Drawing.Point(500, originY);
 
-                xAxis1 = new System.Drawing.Point(500, 0);
-                xAxis2 = new System.Drawing.Point(500, 500);
+                xAxis1 = new System.Drawing.Point(0, 0);
+                xAxis2 = new System.Drawing.Point(0, 500);
             }
             else if (originX >= 0 && originY <= 0)
             {
@@ -171,8 +174,8 @@ namespace FullGraph
                 yAxis1 = new System.Drawing.Point(0, 0);
                 yAxis2 = new System.Drawing.Point(500, 0);
 
-                xAxis1 = new System.Drawing.Point(500, 0);
-                xAxis2 = new System.Drawing.Point(500, 500);
+                xAxis1 = new System.Drawing.Point(0, 0);
+                xAxis2 = new System.Drawing.Point(0, 500);
             }
 
 
@@ -218,9 +221,9 @@ namespace FullGraph
             //Scale divisions on the y axis
             //Small tick lines to visualize the scale
             Point minorY1, minorY2;
-            // The y-axis ticks use originX as their column, even in the cases where the vertical
-            // axis line was drawn at the right edge.
-            i = originX;
+            // The y-axis ticks sit on the vertical axis line, which stands at the left edge when
+            // x = 0 is left of the window.
+            i = xAxis1.X;
             while (j < 500)
             {
                 j += stepY;
@@ -269,6 +272,10 @@ namespace FullGraph
                 iter1++;
                 iter2++;
             }
+            gbmp.Dispose();
+            p.Dispose();
+            pgraph.Dispose();
+            axesColor.Dispose();
         }
 
         //Calculate the contents of the array of points

@@ -45,8 +45,12 @@ namespace FullGraph.Tests
 
                 form.Refresh();
                 // log(8.2) * 25 pixels a unit, up from the x axis at row 250.
-                Color drawn = Ui.Field<Bitmap>(form, "bmp").GetPixel(400, 250 - 22);
+                Bitmap bmp = Ui.Field<Bitmap>(form, "bmp");
+                Color drawn = bmp.GetPixel(400, 250 - 22);
                 Assert.True(drawn.B > 100 && drawn.R < 100, drawn.ToString());
+                // x = 0 lies left of the window, so the y axis and its ticks stand at the left edge.
+                Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(0, 100).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(3, 275).ToArgb());
             });
         }
 
