@@ -331,14 +331,15 @@ namespace FullGraph
             if (saveImage.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 string[] c = saveImage.FileNames;
-                // The format is chosen from the last three characters of the file name, so a name
+                // The format is chosen from the file name's extension in any case, so a name
                 // with any other ending is not saved.
-                string sel_format = c[0].Substring(c[0].Length - 3);
+                string sel_format = System.IO.Path.GetExtension(c[0]).TrimStart('.').ToLowerInvariant();
 
                 switch(sel_format)
                 {
                     //Depending on the file format the app may have different performance
                     //on the save option
+                    case "jpeg":
                     case "jpg":
                         bmp.Save(c[0], System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FGControls;
@@ -52,6 +53,30 @@ namespace FullGraph.Tests
                 Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(0, 100).ToArgb());
                 Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(3, 275).ToArgb());
             });
+        }
+
+        [Theory]
+        [InlineData("graph.PNG", "Png")]
+        [InlineData("graph.jpeg", "Jpeg")]
+        public void SaveGraphAsByTheNamesEnding(string name, string format)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + name);
+            Graph("x", form =>
+            {
+                form.Refresh();
+                Ui.WhileOpen(() => Ui.Call(form, "saveGraphAsToolStripMenuItem_Click", form, EventArgs.Empty), dialog => dialog.Text == "Save As", dialog =>
+                {
+                    dialog.Controls.OfType<ComboBox>().First(box => box.Text == "").Text = file;
+                    dialog.Controls.OfType<Button>().First(button => button.Text == "Save").PerformClick();
+                });
+            });
+
+            using (Image saved = Image.FromFile(file))
+            {
+                Assert.Equal(format, new ImageFormatConverter().ConvertToString(saved.RawFormat));
+                Assert.Equal(new Size(500, 500), saved.Size);
+            }
+            File.Delete(file);
         }
 
         [Fact]
