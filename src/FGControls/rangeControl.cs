@@ -82,6 +82,7 @@ namespace FGControls
 		}
 	
 		//method to get all of the values of this control program.
+		//Returns null once the message about an invalid value has been shown.
 		public float[] getValues()
 		{
 			float [] temp = new float[9];
@@ -100,6 +101,7 @@ namespace FGControls
 			catch(Exception)
 			{
 				MessageBox.Show("A value you entered is invalid, please double check them","Error");
+				return null;
 			}
 			return temp;
 		}

@@ -54,12 +54,14 @@ namespace FullGraph
             if (twoVarCheckBox.Checked)
             {
                 float[] d = range.getValues();
+                if (d == null) return;
                 twoDGraph graph = new twoDGraph(d[0], d[1], d[2], d[3], d[4], d[5], calcButtons.FormulaBox.Text);
                 graph.ShowDialog();
             }
             else
             {
                 float[] d = range.getValues();
+                if (d == null) return;
                 DXFORM graph = new DXFORM(d[0], d[1], d[2],d[3],d[4],d[5], d[6], d[7], d[8], true, calcButtons.FormulaBox.Text);
                 graph.ShowDialog();   
             }
@@ -67,6 +69,7 @@ namespace FullGraph
         private void tableFunction_Click(object sender, EventArgs e)
         {
             float[] Ranges = range.getValues();
+            if (Ranges == null) return;
             // An equation the parser cannot read only shows the message.
             try
             {

@@ -97,19 +97,18 @@ namespace FullGraph.Tests
         [Fact]
         public void TableRefusesTextItCannotRead()
         {
+            Button tableFunction = Ui.Field<Button>(window, "tableFunction");
+            DataGridView table = Ui.Field<DataGridView>(window, "tableView");
+
             keypad.FormulaBox.Text = "(x";
+            Assert.Equal("Error", Ui.MessageCaption(tableFunction.PerformClick));
 
-            Assert.Equal("Error", Ui.MessageCaption(Ui.Field<Button>(window, "tableFunction").PerformClick));
-        }
-
-        [Fact]
-        public void BadRangeTextShowsTheMessage()
-        {
-            SetRange("maxXBox", "ten");
-            float[] values = null;
-
-            Assert.Equal("Error", Ui.MessageCaption(() => values = ((rangeControl)range).getValues()));
-            Assert.Equal(new float[9], values);
+            // getValues leaves 0 from the bad box on, so no table is made; a bad x box would
+            // have stepped by 0 for ever.
+            keypad.FormulaBox.Text = "x^2";
+            SetRange("deltaYBox", "one");
+            Assert.Equal("Error", Ui.MessageCaption(tableFunction.PerformClick));
+            Assert.True(table.Rows[0].IsNewRow);
         }
 
         [Fact]
