@@ -103,8 +103,8 @@ namespace FullGraph.Tests
             keypad.FormulaBox.Text = "(x";
             Assert.Equal("Error", Ui.MessageCaption(tableFunction.PerformClick));
 
-            // getValues leaves 0 from the bad box on, so no table is made; a bad x box would
-            // have stepped by 0 for ever.
+            // A bad box, even one this table does not read, stops it after the message; with the
+            // zeros getValues used to return, a bad x box stepped by 0 for ever.
             keypad.FormulaBox.Text = "x^2";
             SetRange("deltaYBox", "one");
             Assert.Equal("Error", Ui.MessageCaption(tableFunction.PerformClick));
