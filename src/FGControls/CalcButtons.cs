@@ -422,7 +422,7 @@ namespace FGControls
 			this.buttonY.TabIndex = 6;
 			this.buttonY.TabStop = false;
 			this.buttonY.Text = "Y";
-			this.buttonY.Click += new System.EventHandler(this.Button11Click);
+			this.buttonY.Click += new System.EventHandler(this.ButtonYClick);
 			// 
 			// buttonTanInv
 			// 
@@ -805,10 +805,7 @@ namespace FGControls
 			FormulaBox.Text = FormulaBox.Text + 'x';
 		}
 
-		/// <summary>
-		/// This handler is wired to buttonY, despite its name.
-		/// </summary>
-		private void Button11Click(object sender, System.EventArgs e)
+		private void ButtonYClick(object sender, System.EventArgs e)
 		{
 			FormulaBox.Text = FormulaBox.Text + 'y';
 		}

@@ -251,7 +251,7 @@ namespace FullGraph
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "FullGraph";
             this.Text = "FullGraph - An Independant Graphing Calculator";
-            this.Load += new System.EventHandler(this.Form800_Load);
+            this.Load += new System.EventHandler(this.FullGraph_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tableView)).EndInit();

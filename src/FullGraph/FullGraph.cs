@@ -15,7 +15,7 @@ namespace FullGraph
         /// <summary>
         /// Starts in two-variable mode, where y is a function of x.
         /// </summary>
-        private void Form800_Load(object sender, EventArgs e)
+        private void FullGraph_Load(object sender, EventArgs e)
         {
             calcButtons.EquationVariable.Text = "Y= ";
             range.changeType(false);

@@ -153,14 +153,14 @@ namespace FullGraph
 	/// </summary>
 	public class Binder
 	{
-		public Binder(object tempo)
+		public Binder(object value)
 		{
-			temp = tempo;
+			root = value;
 		}
-		private object temp;
+		private object root;
 		public object Root
 		{
-			get{return temp;}
+			get{return root;}
 		}
 	}
 }

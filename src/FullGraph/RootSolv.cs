@@ -54,8 +54,8 @@ namespace FullGraph
             double offx1;
             double slope;
             double xint;
-            double PET;
-            bool notSame = false;
+            double foundRoot;
+            bool flatAtZero = false;
             int answerCount = 0;
             try
             {
@@ -66,7 +66,7 @@ namespace FullGraph
                     // A start that is already a stored root is skipped; the empty slots, which hold
                     // 0, are not compared.
                     if (Array.FindIndex(answers, 0, answerCount, root => root == counter) >= 0) counter++;
-                    PET = 0;
+                    foundRoot = 0;
                     xval = (double)counter;
                     xval1 = (xval + .0000001F);
                     for (int i = 0; i < 100; i++)
@@ -81,7 +81,7 @@ namespace FullGraph
                         Values.Clear();
                         // Forward-difference slope: (f(x + h) − f(x)) / h with h = 1e-7.
                         slope = -(offx - offx1) / .0000001F;
-                        if (slope < 1 && slope > -1 && counter == 0) notSame = true;
+                        if (slope < 1 && slope > -1 && counter == 0) flatAtZero = true;
                         // Newton step: x ← x − f(x) / f'(x), repeated 100 times per start.
                         xint = (double)(offx / slope);
                         xval = (double)(xval - xint);
@@ -89,16 +89,16 @@ namespace FullGraph
                     }
                     // Rounding to 9 decimals makes starts that converge to the same root compare
                     // equal; for example, 1.9999999999 and 2.0000000001 both become 2.
-                    PET = System.Math.Round(xval, 9);
-                    if (notSame) PET = answers[0];
+                    foundRoot = System.Math.Round(xval, 9);
+                    if (flatAtZero) foundRoot = answers[0];
                     // A result is stored only if it matches no root stored so far, so a root at 0 is
                     // kept too.
-                    if (Array.FindIndex(answers, 0, answerCount, root => root == PET) < 0)
+                    if (Array.FindIndex(answers, 0, answerCount, stored => stored == foundRoot) < 0)
                     {
-                        answers[answerCount] = PET;
+                        answers[answerCount] = foundRoot;
                         answerCount++;
                     }
-                    notSame = false;
+                    flatAtZero = false;
                 }
 
             }

@@ -104,8 +104,8 @@ namespace FullGraph
         /// </summary>
         public void Starter()
         {
-            DXFORM test = new DXFORM(maxX_val, minX_val, deltaX_val, maxY_val, minY_val, deltaY_val, maxZ_val, minZ_val, deltaZ_val, reso, equa);
-            Application.Run(test);
+            DXFORM graph = new DXFORM(maxX_val, minX_val, deltaX_val, maxY_val, minY_val, deltaY_val, maxZ_val, minZ_val, deltaZ_val, reso, equa);
+            Application.Run(graph);
         }
     }
 }
