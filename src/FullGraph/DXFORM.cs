@@ -172,7 +172,6 @@ namespace FullGraph
 		{
 			
 			int n=0;
-			int b=0;
 			int k = 0;
 			if(reso == true)
 			{
@@ -203,7 +202,6 @@ namespace FullGraph
 						n++;
 						Prog.SteppingUP();
 					}
-					b++;
 				}
 			}
 			else
@@ -232,7 +230,6 @@ namespace FullGraph
 						n++;
 						Prog.SteppingUP();
 					}
-					b++;
 				}
 			}
 
@@ -310,7 +307,6 @@ namespace FullGraph
 		/// </summary>
 		private void InitializeComponent()
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DXFORM));
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 14);
 			this.ClientSize = new System.Drawing.Size(500, 500);
 			this.Name = "DXFORM";

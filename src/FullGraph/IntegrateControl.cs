@@ -32,8 +32,8 @@ namespace FullGraph
             // equation, only shows the message.
             try
             {
-                float l = float.Parse(lowerB.Text);
-                l = float.Parse(upperB.Text);
+                float.Parse(lowerB.Text);
+                float.Parse(upperB.Text);
                 values.Add("x", lowerB.Text);
                 solval += parser.Parse(eq, values);
                 // Interior points start one step above the lower bound and stop short of the upper

@@ -67,7 +67,7 @@ namespace FullGraph
                     // 0, are not compared.
                     if (Array.FindIndex(answers, 0, answerCount, root => root == counter) >= 0) counter++;
                     foundRoot = 0;
-                    xval = (double)counter;
+                    xval = counter;
                     xval1 = (xval + .0000001F);
                     for (int i = 0; i < 100; i++)
                     {
@@ -83,8 +83,8 @@ namespace FullGraph
                         slope = -(offx - offx1) / .0000001F;
                         if (slope < 1 && slope > -1 && counter == 0) flatAtZero = true;
                         // Newton step: x ← x − f(x) / f'(x), repeated 100 times per start.
-                        xint = (double)(offx / slope);
-                        xval = (double)(xval - xint);
+                        xint = offx / slope;
+                        xval = xval - xint;
                         xval1 = (xval + .0000001F);
                     }
                     // Rounding to 9 decimals makes starts that converge to the same root compare

@@ -134,7 +134,7 @@ namespace FullGraph
 
             // Each range is mapped onto 500 pixels.
             float scaleFactorX = 500 / (System.Math.Abs(MaxX_val - MinX_val));      //Find scale factors used
-            float scaleFactorY = 500 / (System.Math.Abs(MaxY_val - MinY_val)); ;
+            float scaleFactorY = 500 / (System.Math.Abs(MaxY_val - MinY_val));
 
             // originX is the pixel column of x = 0, and originY is the pixel row of y = 0 counted
             // down from the top. Example: x range -10..10 gives a factor of 25 and originX 250.
